@@ -2,26 +2,15 @@
 namespace Unity.VisualScripting.Generated.Aot
 {
     using System;
-    using Dummiesman;
-    using QuickGraph.Collections;
-    using QuickGraph.Glee;
-    using QuickGraph;
-    using QuickGraph.Algorithms.Observers;
-    using QuickGraph.Algorithms;
-    using VRM.FirstPersonTypes;
-    using DW.ELZMA;
     using Microsoft.CSharp.RuntimeBinder;
     using UnityEngine;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Converters;
     using Newtonsoft.Json.Linq;
-    using VRMShaders;
     using UnityEngine.Scripting;
     using Unity.VisualScripting;
-    using UnityEngine.EventSystems;
     using TMPro;
     using UnityEngine.UI;
-    using UnityEngine.UIElements;
 
     public partial class AotStubs
     {

@@ -1,18 +1,17 @@
 using UnityEngine.UI;
 using UnityEngine.Scripting;
 using TMPro;
-using DG.Tweening.Core;
 using System;
 
 namespace Unity.VisualScripting.Generated.Aot
 {
     /// <summary>
     /// Unity's managed code stripping would drop this class, because nothing in the game calls it
-    /// directly. The attribute keeps it, and the method bodies keep every type and generic
-    /// instantiation they mention reachable in an ahead-of-time build.
+    /// directly. The [Preserve] on its declaration in Unity.VisualScripting.Generated.cs keeps it, and
+    /// the method bodies keep every type and generic instantiation they mention reachable in an
+    /// ahead-of-time build.
     /// </summary>
-    [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// This method is never meant to run for a result. It exists so the ahead-of-time compiler

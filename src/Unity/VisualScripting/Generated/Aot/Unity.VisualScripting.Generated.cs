@@ -4,16 +4,14 @@ namespace Unity.VisualScripting.Generated.Aot
     using UnityEngine;
     using UnityEngine.Scripting;
     using TMPro;
-    using UnityEngine.TextCore.LowLevel;
     using UnityEngine.UI;
-    using UnityEngine.Events;
 
     /// <summary>
     /// Preserve on the class keeps the type itself through managed code stripping. Nothing in this
     /// file calls these methods, so without the attribute the whole class could be removed.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Each stub keeps one operator and the invoker that wraps it reachable in builds that

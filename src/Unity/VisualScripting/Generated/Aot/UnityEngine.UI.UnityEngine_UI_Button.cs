@@ -2,7 +2,6 @@ using System.Reflection;
 
 namespace Unity.VisualScripting.Generated.Aot
 {
-    [UnityEngine.Scripting.Preserve]
     public partial class AotStubs
     {
         /// <summary>
