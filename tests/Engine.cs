@@ -26,6 +26,30 @@ namespace Tests
 
         protected string Log => this.log.ToString();
 
+        protected static void Run(int frames) => EngineLoop.Step(frames);
+
+        /// <summary>
+        /// Holds the key for one frame, then lets it go for one.
+        /// </summary>
+        protected static void Press(KeyCode key)
+        {
+            EngineLoop.Step(1, key);
+            EngineLoop.Step(1);
+        }
+
+        /// <summary>
+        /// Steps frames until the condition holds, and returns how many it took.
+        /// </summary>
+        protected static int RunUntil(Func<bool> condition, int maxFrames = 2000)
+        {
+            for (int frames = 0; frames <= maxFrames; frames++)
+            {
+                if (condition()) return frames;
+                EngineLoop.Step(1);
+            }
+            throw new Xunit.Sdk.XunitException($"not reached in {maxFrames} frames");
+        }
+
         public void Dispose() => Console.SetError(this.standardError);
     }
 }

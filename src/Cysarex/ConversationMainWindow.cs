@@ -149,7 +149,7 @@ namespace Cysarex
         public void SetWidth(bool isCharacterWindowValid)
         {
             // メインウィンドウの横幅
-            float windowWidth = CharacterWindowInvalidWidth;
+            float windowWidth = isCharacterWindowValid ? CharacterWindowValidWidth : CharacterWindowInvalidWidth;
             // Only the width changes; the current height in sizeDelta is kept.
             this._window.rectTransform.sizeDelta = new Vector2(windowWidth, this._window.rectTransform.sizeDelta.y);
         }

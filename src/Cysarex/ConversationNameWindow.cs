@@ -80,7 +80,8 @@ namespace Cysarex
         public void Initialize()
         {
             this._characterNameTMP.text = "";
-            // Only the flag is reset here. sizeDelta keeps whatever width was last set.
+            // The width goes back to normal together with the flag.
+            this._window.rectTransform.sizeDelta = new Vector2(WindowNormalWidth, this._window.rectTransform.sizeDelta.y);
             this._isWindowLongMode = false;
         }
 
