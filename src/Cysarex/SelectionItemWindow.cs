@@ -266,11 +266,12 @@ namespace Cysarex
         }
 
         /// <summary>
-        /// Does not check the indices with IndexCheck and always returns true; out-of-range values
-        /// throw.
+        /// Refuses indices that IndexCheck rejects, returning false before anything changes.
         /// </summary>
         public bool SetCursorTarget(int rowIndex, int columnIndex)
         {
+            if (!this.IndexCheck(rowIndex, columnIndex)) return false;
+
             this.GetCurrentSelectingItem().ResetLocalTransform();
             this.GetCurrentSelectingItem().SetSelecting(false);
 

@@ -347,7 +347,9 @@ namespace Cysarex
 
         public void ResetLocalTransform()
         {
-            Debug.Log("コメントアウト");
+            transform.localPosition = _orgLocalPosition;
+            transform.localEulerAngles = _orgLocalEulerAngles;
+            transform.localScale = _orgLocalScale;
         }
     }
 }
