@@ -347,7 +347,7 @@ namespace TELDAFEN
         /// <returns></returns>
         private int CalcDamage(int baseDamage, bool guard = false)
         {
-            return 0;
+            return guard ? baseDamage / 2 : baseDamage;
         }
 
         /// <summary>
