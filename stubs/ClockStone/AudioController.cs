@@ -105,6 +105,11 @@ namespace ClockStone
             foreach (var audioObject in Playing()) audioObject.Stop(fadeOut);
         }
 
+        /// <summary>
+        /// The host's question: whether a sound of that ID is playing, fading ones included.
+        /// </summary>
+        public static bool IsPlaying(string audioID) => Playing().Any(o => o.audioID == audioID);
+
         public static AudioCategory GetCategory(string name) => current.AudioCategories.FirstOrDefault(c => c.Name == name);
 
         private static List<AudioObject> Playing()
