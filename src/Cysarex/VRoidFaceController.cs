@@ -51,6 +51,7 @@ namespace Cysarex
             {
                 ChangePreviousFace(previousPreset, this.previousEndWeight, 0f, duration);
                 ChangeCurrentFace(expressionPreset, startWeight, endWeight, duration);
+                this.previousEndWeight = endWeight;
                 return true;
 
             }
