@@ -33,12 +33,12 @@ namespace UniVRM10
 
     public readonly struct ExpressionKey
     {
+        private readonly ExpressionPreset preset;
+
         private ExpressionKey(ExpressionPreset preset)
         {
-            this.Preset = preset;
+            this.preset = preset;
         }
-
-        public ExpressionPreset Preset { get; }
 
         public static ExpressionKey CreateFromPreset(ExpressionPreset preset) => new ExpressionKey(preset);
     }

@@ -98,7 +98,6 @@ namespace UnityEngine
 
     public enum KeyCode
     {
-        None,
         Space,
         C,
         X,

@@ -47,7 +47,7 @@ namespace UnityEngine.Video
             this.started?.Invoke(this);
         }
 
-        public void Stop()
+        private void Stop()
         {
             this.isPlaying = false;
             this.prepareDueFrame = -1;
