@@ -66,6 +66,20 @@ namespace Tests
         }
 
         [Fact]
+        public void ChangeFaceIsRefusedUntilTheRunningCrossFadeEnds()
+        {
+            this.face.ChangeFace(ExpressionPreset.happy, 0f, 1f, 0.5f);
+            Run(10);
+            Assert.False(this.face.ChangeFace(ExpressionPreset.sad, 0f, 0.5f, 0.5f));
+            Run(20);
+            Assert.Equal((1f, 0f, 0f), (this.Weight(ExpressionPreset.happy), this.Weight(ExpressionPreset.sad), this.Weight(ExpressionPreset.neutral)));
+
+            Assert.True(this.face.ChangeFace(ExpressionPreset.sad, 0f, 1f, 0.5f));
+            Run(1);
+            Assert.InRange(this.Weight(ExpressionPreset.happy), 0.99f, 1f);
+        }
+
+        [Fact]
         public void AllPresetWeightsGoToZeroAndSetExpressionSetsOne()
         {
 #pragma warning disable CS0618

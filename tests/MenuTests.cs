@@ -75,6 +75,23 @@ namespace Tests
         }
 
         [Fact]
+        public void MovingOntoAShorterRowKeepsTheCursorInsideIt()
+        {
+            var menu = SceneBuilder.Menu(this.root, "Menu", false, new[] { "A", "B", "C" }, new[] { "D" });
+            this.Open(menu);
+
+            Press(KeyCode.RightArrow);
+            Press(KeyCode.RightArrow);
+            Press(KeyCode.DownArrow);
+            Assert.Equal((1, 0), Cursor(menu));
+            Assert.True(Selecting(menu.GetItem(1, 0)));
+            Press(KeyCode.UpArrow);
+            Press(KeyCode.LeftArrow);
+            Press(KeyCode.UpArrow);
+            Assert.Equal((1, 0), Cursor(menu));
+        }
+
+        [Fact]
         public void OpenAndCloseAreRefusedOutsideTheirStates()
         {
             var menu = this.Build();

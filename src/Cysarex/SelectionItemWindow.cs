@@ -20,8 +20,8 @@ namespace Cysarex
         }
 
         /// <summary>
-        /// Rows may have different item counts; the cursor clamps its column only when moving
-        /// horizontally, so rows should be the same width.
+        /// Rows may have different item counts; moving onto a shorter row clamps the column to
+        /// its last item.
         /// </summary>
         [SerializeField] private List<SelectionItemRow> _rowList = new List<SelectionItemRow>();
         [SerializeField] private bool _cancelInputEnable = false;
@@ -215,8 +215,7 @@ namespace Cysarex
 
 
         /// <summary>
-        /// The row changes but the column is kept, so moving onto a shorter row can index past its
-        /// end.
+        /// The row changes and the column is kept, clamped to the last item of a shorter row.
         /// </summary>
         private void MoveCursorUp()
         {
@@ -226,6 +225,7 @@ namespace Cysarex
             {
                 this.CurrentSelectingRowIndexNo = this._rowList.Count - 1;
             }
+            this.CurrentSelectingColumnIndexNo = System.Math.Min(this.CurrentSelectingColumnIndexNo, this._rowList[this.CurrentSelectingRowIndexNo].Items.Count - 1);
             this.GetCurrentSelectingItem().SetSelecting(true);
         }
 
@@ -237,6 +237,7 @@ namespace Cysarex
             {
                 this.CurrentSelectingRowIndexNo = 0;
             }
+            this.CurrentSelectingColumnIndexNo = System.Math.Min(this.CurrentSelectingColumnIndexNo, this._rowList[this.CurrentSelectingRowIndexNo].Items.Count - 1);
             this.GetCurrentSelectingItem().SetSelecting(true);
         }
 

@@ -332,10 +332,10 @@ namespace Cysarex
             switch (source.State)
             {
                 case SelectionItemState.Selectable:
-                    destination.SetStateSelectable(source._number, source._subNumber, source._itemText.text, null, null, null, null);
+                    destination.SetStateSelectable(source._number, source._subNumber, source._itemText.text, source._subTextA.text, source._subTextB.text, null, null);
                     break;
                 case SelectionItemState.Unselectable:
-                    destination.SetStateUnselectable(source._number, source._subNumber, source._itemText.text, null, null, null, null);
+                    destination.SetStateUnselectable(source._number, source._subNumber, source._itemText.text, source._subTextA.text, source._subTextB.text, null, null);
                     break;
                 case SelectionItemState.Empty:
                     destination.SetStateEmpty();

@@ -45,9 +45,8 @@ namespace Cysarex
         /// </summary>
         public bool ChangeFace(ExpressionPreset expressionPreset, float startWeight,float endWeight, float duration)
         {
-            // The check is against previousPreset, which is set only when a tween completes, so a
-            // request that arrives before that uses stale state.
-            if(this.previousPreset != expressionPreset)
+            // Refused while either tween runs; previousPreset is set only when the fade-in completes.
+            if(this.previousPreset != expressionPreset && !this.isBusy && !this.PreviousisBusy)
             {
                 ChangePreviousFace(previousPreset, this.previousEndWeight, 0f, duration);
                 ChangeCurrentFace(expressionPreset, startWeight, endWeight, duration);
@@ -98,8 +97,7 @@ namespace Cysarex
         /// <param name="ease"></param>
         private void ChangeCurrentFace(ExpressionPreset preset, float startWeight, float endWeight, float duration, Ease ease = Ease.InOutQuad)
         {
-            // The busy flag is cleared on the first tween update, not on completion, so a second
-            // call is blocked only until that frame.
+            // The busy flag is cleared when the tween completes, so a second call is blocked until then.
             if (isBusy) return;
             isBusy = true;
 
@@ -123,10 +121,10 @@ namespace Cysarex
             .OnUpdate(() =>
             {
                 UpdateFace(preset, progress);
-                isBusy = false;
             })
             .OnComplete(() =>
             {
+                isBusy = false;
                 // currentPreset has already been set to the new preset below, so this stores the
                 // new preset as previous when the tween ends.
                 previousPreset = currentPreset;
@@ -168,6 +166,9 @@ namespace Cysarex
             .OnUpdate(() =>
             {
                 UpdateFace(preset, progress);
+            })
+            .OnComplete(() =>
+            {
                 PreviousisBusy = false;
             });
         }
