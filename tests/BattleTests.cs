@@ -188,6 +188,19 @@ namespace Tests
         }
 
         [Fact]
+        public void AReplayedSceneIsNotFinishedByItsLastRunsDelayedCall()
+        {
+            var scene = Build(2.0, false, ("_movieEndSecondEnable", true), ("_movieEndSecond", 0.5f)).Scene;
+            Run(10);
+            scene.gameObject.SetActive(false);
+            Run(1);
+            scene.gameObject.SetActive(true);
+            scene.Play();
+
+            Assert.InRange(RunUntil(() => scene.ScenePlayingFinished), 30, 32);
+        }
+
+        [Fact]
         public void FirstPlaySpeedAndMuteAreUndoneAfterTheirSeconds()
         {
             var player = Build(3.0, false, ("_firstPlaySpeedEnable", true), ("_firstPlaySpeed", 2f), ("_firstPlaySpeedEnableSecond", 0.25f)).Player;

@@ -96,7 +96,7 @@ namespace TELDAFEN
                     DOVirtual.DelayedCall(_delaySceneFinishIfMovieFinished, () =>
                     {
                         ScenePlayingFinished = true;
-                    });
+                    }).SetTarget(this);
                 }
             }
         }
@@ -124,6 +124,8 @@ namespace TELDAFEN
             // before playback.
             _screen.color = Color.clear;
             _videoPlayer.prepareCompleted -= PrepareCompleted;
+            // This run's delayed calls end with it, so a replay is not finished by them.
+            DOTween.Kill(this);
         }
 
         public void Play()
@@ -156,7 +158,7 @@ namespace TELDAFEN
                 {
                     vp.playbackSpeed = 1.0f;
                     vp.SetDirectAudioMute(0, false);
-                });
+                }).SetTarget(this);
             }
 
             vp.Play();
@@ -165,8 +167,8 @@ namespace TELDAFEN
             {
                 // A looping clip is restarted from time 0 every _movieEndSecond seconds; a
                 // non-looping clip instead marks the scene finished after that many seconds.
-                if (_videoPlayer.isLooping) { DOVirtual.DelayedCall(_movieEndSecond, () => PlayLoop()); }
-                else { DOVirtual.DelayedCall(_movieEndSecond, () => ScenePlayingFinished = true); }
+                if (_videoPlayer.isLooping) { DOVirtual.DelayedCall(_movieEndSecond, () => PlayLoop()).SetTarget(this); }
+                else { DOVirtual.DelayedCall(_movieEndSecond, () => ScenePlayingFinished = true).SetTarget(this); }
             }
 
             // ShowMovie never waits on anything after this loop, so the coroutine only holds until
@@ -183,11 +185,11 @@ namespace TELDAFEN
         {
             // The chain of delayed calls stops once this object is inactive or the player is gone;
             // otherwise it reschedules itself without end.
-            if (gameObject.activeSelf && _videoPlayer.gameObject && _videoPlayer)
+            if (gameObject.activeSelf && _videoPlayer && _videoPlayer.gameObject)
             {
                 _videoPlayer.time = 0;
                 _videoPlayer.Play();
-                DOVirtual.DelayedCall(_movieEndSecond, () => PlayLoop());
+                DOVirtual.DelayedCall(_movieEndSecond, () => PlayLoop()).SetTarget(this);
             }
         }
     }

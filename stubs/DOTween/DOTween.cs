@@ -1,6 +1,7 @@
 // Stand-in for DOTween (DG.Tweening): float tweens, delayed calls, CanvasGroup fades and Transform
-// jumps, with linear and in-out-quad easing, restart and yoyo loops, links to a GameObject and update
-// and complete callbacks. The engine stand-in advances every tween once a frame. Not DOTween.
+// jumps, with linear and in-out-quad easing, restart and yoyo loops, links to a GameObject, targets to
+// kill them by, and update and complete callbacks. The engine stand-in advances every tween once a
+// frame. Not DOTween.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -31,6 +32,8 @@ namespace DG.Tweening
         internal int loops = 1;
         internal LoopType loopType;
         internal GameObject link;
+        internal object target;
+        internal bool killed;
         internal TweenCallback onUpdate;
         internal TweenCallback onComplete;
 
@@ -43,7 +46,7 @@ namespace DG.Tweening
         /// </summary>
         internal bool Advance(float deltaTime)
         {
-            if (!ReferenceEquals(this.link, null) && !this.link) return false;
+            if (this.killed || !ReferenceEquals(this.link, null) && !this.link) return false;
             if (!this.started)
             {
                 this.started = true;
@@ -91,6 +94,14 @@ namespace DG.Tweening
             return tween;
         }
 
+        /// <summary>
+        /// Kills every tween whose target is the one given; none of them is updated again.
+        /// </summary>
+        public static void Kill(object targetOrId)
+        {
+            foreach (var tween in tweens.Where(t => Equals(t.target, targetOrId))) tween.killed = true;
+        }
+
         internal static void Tick(float deltaTime)
         {
             foreach (var tween in tweens.ToList())
@@ -131,6 +142,12 @@ namespace DG.Tweening
         public static T SetLink<T>(this T t, GameObject gameObject) where T : Tween
         {
             t.link = gameObject;
+            return t;
+        }
+
+        public static T SetTarget<T>(this T t, object target) where T : Tween
+        {
+            t.target = target;
             return t;
         }
 
