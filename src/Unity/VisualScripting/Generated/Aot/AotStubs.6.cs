@@ -7,9 +7,9 @@ namespace Unity.VisualScripting.Generated.Aot
 {
     /// <summary>
     /// Unity's managed code stripping would drop this class, because nothing in the game calls it
-    /// directly. The [Preserve] on its declaration in Unity.VisualScripting.Generated.cs keeps it, and
-    /// the method bodies keep every type and generic instantiation they mention reachable in an
-    /// ahead-of-time build.
+    /// directly. The [Preserve] on its declaration in AotStubs.TextCoreAndUiPropertyProviders.cs keeps
+    /// it, and the method bodies keep every type and generic instantiation they mention reachable in
+    /// an ahead-of-time build.
     /// </summary>
     public partial class AotStubs
     {
