@@ -31,7 +31,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			invoker.Invoke(null, instance);
 			// The one-argument call uses a different Invoke overload from the two-argument call
 			// above. Calling it here keeps that entry point of the invoker too.
-			invoker.Invoke((object)null);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -54,7 +54,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			invoker.Invoke(null, left, right);
 			// This uses the single-argument overload, as in the bool conversion stub, so both call
 			// paths exist for the two-operand invoker.
-			invoker.Invoke((object)null);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -67,7 +67,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = left != right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
 			invoker.Invoke(null, left, right);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -82,7 +82,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = (bool)instance;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
 			invoker.Invoke(null, instance);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -93,7 +93,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = left == right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
 			invoker.Invoke(null, left, right);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -104,7 +104,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = left != right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
 			invoker.Invoke(null, left, right);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -114,7 +114,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = (bool)instance;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
 			invoker.Invoke(null, instance);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -125,7 +125,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = left == right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
 			invoker.Invoke(null, left, right);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -136,7 +136,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = left != right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
 			invoker.Invoke(null, left, right);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -146,7 +146,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = (bool)instance;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
 			invoker.Invoke(null, instance);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -157,7 +157,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = left == right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
 			invoker.Invoke(null, left, right);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -168,7 +168,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = left != right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
 			invoker.Invoke(null, left, right);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -182,7 +182,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = (bool)instance;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
 			invoker.Invoke(null, instance);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -193,7 +193,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = left == right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
 			invoker.Invoke(null, left, right);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -204,7 +204,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = left != right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
 			invoker.Invoke(null, left, right);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -214,7 +214,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = (bool)instance;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
 			invoker.Invoke(null, instance);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -225,7 +225,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = left == right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
 			invoker.Invoke(null, left, right);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -236,7 +236,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = left != right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
 			invoker.Invoke(null, left, right);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -246,7 +246,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = (bool)instance;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
 			invoker.Invoke(null, instance);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -257,7 +257,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = left == right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
 			invoker.Invoke(null, left, right);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -268,7 +268,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = left != right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
 			invoker.Invoke(null, left, right);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -278,7 +278,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = (bool)instance;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
 			invoker.Invoke(null, instance);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -289,7 +289,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = left == right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
 			invoker.Invoke(null, left, right);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -300,7 +300,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = left != right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
 			invoker.Invoke(null, left, right);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -314,7 +314,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = (bool)instance;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
 			invoker.Invoke(null, instance);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -325,7 +325,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = left == right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
 			invoker.Invoke(null, left, right);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -336,7 +336,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = left != right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
 			invoker.Invoke(null, left, right);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -351,7 +351,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = (bool)instance;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
 			invoker.Invoke(null, instance);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -362,7 +362,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = left == right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
 			invoker.Invoke(null, left, right);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -373,7 +373,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = left != right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
 			invoker.Invoke(null, left, right);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -390,7 +390,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = (bool)instance;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
 			invoker.Invoke(null, instance);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -401,7 +401,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = left == right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
 			invoker.Invoke(null, left, right);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -412,7 +412,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = left != right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
 			invoker.Invoke(null, left, right);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -422,7 +422,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = (bool)instance;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
 			invoker.Invoke(null, instance);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -433,7 +433,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = left == right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
 			invoker.Invoke(null, left, right);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -444,7 +444,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = left != right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
 			invoker.Invoke(null, left, right);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -457,7 +457,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = (bool)instance;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
 			invoker.Invoke(null, instance);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -468,7 +468,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = left == right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
 			invoker.Invoke(null, left, right);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -479,7 +479,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = left != right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
 			invoker.Invoke(null, left, right);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -489,7 +489,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = (bool)instance;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
 			invoker.Invoke(null, instance);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -500,7 +500,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = left == right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
 			invoker.Invoke(null, left, right);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -511,7 +511,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = left != right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
 			invoker.Invoke(null, left, right);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -521,7 +521,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = (bool)instance;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
 			invoker.Invoke(null, instance);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -532,7 +532,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = left == right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
 			invoker.Invoke(null, left, right);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -543,7 +543,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = left != right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
 			invoker.Invoke(null, left, right);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -553,7 +553,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = (bool)instance;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
 			invoker.Invoke(null, instance);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -564,7 +564,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = left == right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
 			invoker.Invoke(null, left, right);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -575,7 +575,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = left != right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
 			invoker.Invoke(null, left, right);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -585,7 +585,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = (bool)instance;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
 			invoker.Invoke(null, instance);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -596,7 +596,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = left == right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
 			invoker.Invoke(null, left, right);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -607,7 +607,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = left != right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
 			invoker.Invoke(null, left, right);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -621,7 +621,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = (bool)instance;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
 			invoker.Invoke(null, instance);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -632,7 +632,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = left == right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
 			invoker.Invoke(null, left, right);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -643,7 +643,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = left != right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
 			invoker.Invoke(null, left, right);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null);
 		}
 	}
 }

@@ -41,8 +41,8 @@ namespace Unity.VisualScripting.Generated.Aot
             // UnityEngine.Object rather than Toggle because the operator is declared on
             // UnityEngine.Object and inherited by every component.
             System.Boolean c = arg0 != arg1;
-            ((InvokerBase)invoker).Invoke(null, arg0, arg1);
-            ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -63,8 +63,8 @@ namespace Unity.VisualScripting.Generated.Aot
             // UnityEngine.Object's conversion to bool. That conversion is the truth test behind
             // writing an object directly in a condition, and the result here is never read.
             System.Boolean c = (System.Boolean)arg0;
-            ((InvokerBase)invoker).Invoke(null, arg0);
-            ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -80,8 +80,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             System.Boolean c = arg0 == arg1;
-            ((InvokerBase)invoker).Invoke(null, arg0, arg1);
-            ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -95,8 +95,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             System.Boolean c = arg0 != arg1;
-            ((InvokerBase)invoker).Invoke(null, arg0, arg1);
-            ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -111,8 +111,8 @@ namespace Unity.VisualScripting.Generated.Aot
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             UnityEngine.Object arg0 = default;
             System.Boolean c = (System.Boolean)arg0;
-            ((InvokerBase)invoker).Invoke(null, arg0);
-            ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -122,8 +122,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             System.Boolean c = arg0 == arg1;
-            ((InvokerBase)invoker).Invoke(null, arg0, arg1);
-            ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -133,8 +133,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             System.Boolean c = arg0 != arg1;
-            ((InvokerBase)invoker).Invoke(null, arg0, arg1);
-            ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -147,8 +147,8 @@ namespace Unity.VisualScripting.Generated.Aot
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             UnityEngine.Object arg0 = default;
             System.Boolean c = (System.Boolean)arg0;
-            ((InvokerBase)invoker).Invoke(null, arg0);
-            ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -158,8 +158,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             System.Boolean c = arg0 == arg1;
-            ((InvokerBase)invoker).Invoke(null, arg0, arg1);
-            ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -169,8 +169,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             System.Boolean c = arg0 != arg1;
-            ((InvokerBase)invoker).Invoke(null, arg0, arg1);
-            ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -184,8 +184,8 @@ namespace Unity.VisualScripting.Generated.Aot
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             UnityEngine.Object arg0 = default;
             System.Boolean c = (System.Boolean)arg0;
-            ((InvokerBase)invoker).Invoke(null, arg0);
-            ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -195,8 +195,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             System.Boolean c = arg0 == arg1;
-            ((InvokerBase)invoker).Invoke(null, arg0, arg1);
-            ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -206,8 +206,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             System.Boolean c = arg0 != arg1;
-            ((InvokerBase)invoker).Invoke(null, arg0, arg1);
-            ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -216,8 +216,8 @@ namespace Unity.VisualScripting.Generated.Aot
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             UnityEngine.Object arg0 = default;
             System.Boolean c = (System.Boolean)arg0;
-            ((InvokerBase)invoker).Invoke(null, arg0);
-            ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -227,8 +227,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             System.Boolean c = arg0 == arg1;
-            ((InvokerBase)invoker).Invoke(null, arg0, arg1);
-            ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -238,8 +238,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             System.Boolean c = arg0 != arg1;
-            ((InvokerBase)invoker).Invoke(null, arg0, arg1);
-            ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -253,8 +253,8 @@ namespace Unity.VisualScripting.Generated.Aot
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             UnityEngine.Object arg0 = default;
             System.Boolean c = (System.Boolean)arg0;
-            ((InvokerBase)invoker).Invoke(null, arg0);
-            ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -264,8 +264,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             System.Boolean c = arg0 == arg1;
-            ((InvokerBase)invoker).Invoke(null, arg0, arg1);
-            ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -275,8 +275,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             System.Boolean c = arg0 != arg1;
-            ((InvokerBase)invoker).Invoke(null, arg0, arg1);
-            ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -290,8 +290,8 @@ namespace Unity.VisualScripting.Generated.Aot
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             UnityEngine.Object arg0 = default;
             System.Boolean c = (System.Boolean)arg0;
-            ((InvokerBase)invoker).Invoke(null, arg0);
-            ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -301,8 +301,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             System.Boolean c = arg0 == arg1;
-            ((InvokerBase)invoker).Invoke(null, arg0, arg1);
-            ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -312,8 +312,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             System.Boolean c = arg0 != arg1;
-            ((InvokerBase)invoker).Invoke(null, arg0, arg1);
-            ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -327,8 +327,8 @@ namespace Unity.VisualScripting.Generated.Aot
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             UnityEngine.Object arg0 = default;
             System.Boolean c = (System.Boolean)arg0;
-            ((InvokerBase)invoker).Invoke(null, arg0);
-            ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -338,8 +338,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             System.Boolean c = arg0 == arg1;
-            ((InvokerBase)invoker).Invoke(null, arg0, arg1);
-            ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -349,8 +349,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             System.Boolean c = arg0 != arg1;
-            ((InvokerBase)invoker).Invoke(null, arg0, arg1);
-            ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -364,8 +364,8 @@ namespace Unity.VisualScripting.Generated.Aot
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             UnityEngine.Object arg0 = default;
             System.Boolean c = (System.Boolean)arg0;
-            ((InvokerBase)invoker).Invoke(null, arg0);
-            ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -375,8 +375,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             System.Boolean c = arg0 == arg1;
-            ((InvokerBase)invoker).Invoke(null, arg0, arg1);
-            ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -386,8 +386,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             System.Boolean c = arg0 != arg1;
-            ((InvokerBase)invoker).Invoke(null, arg0, arg1);
-            ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -401,8 +401,8 @@ namespace Unity.VisualScripting.Generated.Aot
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             UnityEngine.Object arg0 = default;
             System.Boolean c = (System.Boolean)arg0;
-            ((InvokerBase)invoker).Invoke(null, arg0);
-            ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -412,8 +412,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             System.Boolean c = arg0 == arg1;
-            ((InvokerBase)invoker).Invoke(null, arg0, arg1);
-            ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -423,8 +423,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             System.Boolean c = arg0 != arg1;
-            ((InvokerBase)invoker).Invoke(null, arg0, arg1);
-            ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -433,8 +433,8 @@ namespace Unity.VisualScripting.Generated.Aot
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             UnityEngine.Object arg0 = default;
             System.Boolean c = (System.Boolean)arg0;
-            ((InvokerBase)invoker).Invoke(null, arg0);
-            ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -444,8 +444,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             System.Boolean c = arg0 == arg1;
-            ((InvokerBase)invoker).Invoke(null, arg0, arg1);
-            ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -455,8 +455,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             System.Boolean c = arg0 != arg1;
-            ((InvokerBase)invoker).Invoke(null, arg0, arg1);
-            ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -469,8 +469,8 @@ namespace Unity.VisualScripting.Generated.Aot
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             UnityEngine.Object arg0 = default;
             System.Boolean c = (System.Boolean)arg0;
-            ((InvokerBase)invoker).Invoke(null, arg0);
-            ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -480,8 +480,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             System.Boolean c = arg0 == arg1;
-            ((InvokerBase)invoker).Invoke(null, arg0, arg1);
-            ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -491,8 +491,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             System.Boolean c = arg0 != arg1;
-            ((InvokerBase)invoker).Invoke(null, arg0, arg1);
-            ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -501,8 +501,8 @@ namespace Unity.VisualScripting.Generated.Aot
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             UnityEngine.Object arg0 = default;
             System.Boolean c = (System.Boolean)arg0;
-            ((InvokerBase)invoker).Invoke(null, arg0);
-            ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -512,8 +512,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             System.Boolean c = arg0 == arg1;
-            ((InvokerBase)invoker).Invoke(null, arg0, arg1);
-            ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -523,8 +523,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             System.Boolean c = arg0 != arg1;
-            ((InvokerBase)invoker).Invoke(null, arg0, arg1);
-            ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -537,8 +537,8 @@ namespace Unity.VisualScripting.Generated.Aot
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             UnityEngine.Object arg0 = default;
             System.Boolean c = (System.Boolean)arg0;
-            ((InvokerBase)invoker).Invoke(null, arg0);
-            ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -548,8 +548,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             System.Boolean c = arg0 == arg1;
-            ((InvokerBase)invoker).Invoke(null, arg0, arg1);
-            ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -559,8 +559,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             System.Boolean c = arg0 != arg1;
-            ((InvokerBase)invoker).Invoke(null, arg0, arg1);
-            ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -573,8 +573,8 @@ namespace Unity.VisualScripting.Generated.Aot
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             UnityEngine.Object arg0 = default;
             System.Boolean c = (System.Boolean)arg0;
-            ((InvokerBase)invoker).Invoke(null, arg0);
-            ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -584,8 +584,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             System.Boolean c = arg0 == arg1;
-            ((InvokerBase)invoker).Invoke(null, arg0, arg1);
-            ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -595,8 +595,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             System.Boolean c = arg0 != arg1;
-            ((InvokerBase)invoker).Invoke(null, arg0, arg1);
-            ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -605,8 +605,8 @@ namespace Unity.VisualScripting.Generated.Aot
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             UnityEngine.Object arg0 = default;
             System.Boolean c = (System.Boolean)arg0;
-            ((InvokerBase)invoker).Invoke(null, arg0);
-            ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -616,8 +616,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             System.Boolean c = arg0 == arg1;
-            ((InvokerBase)invoker).Invoke(null, arg0, arg1);
-            ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -627,8 +627,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             System.Boolean c = arg0 != arg1;
-            ((InvokerBase)invoker).Invoke(null, arg0, arg1);
-            ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -641,8 +641,8 @@ namespace Unity.VisualScripting.Generated.Aot
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             UnityEngine.Object arg0 = default;
             System.Boolean c = (System.Boolean)arg0;
-            ((InvokerBase)invoker).Invoke(null, arg0);
-            ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -652,8 +652,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             System.Boolean c = arg0 == arg1;
-            ((InvokerBase)invoker).Invoke(null, arg0, arg1);
-            ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -663,8 +663,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             System.Boolean c = arg0 != arg1;
-            ((InvokerBase)invoker).Invoke(null, arg0, arg1);
-            ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -677,8 +677,8 @@ namespace Unity.VisualScripting.Generated.Aot
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             UnityEngine.Object arg0 = default;
             System.Boolean c = (System.Boolean)arg0;
-            ((InvokerBase)invoker).Invoke(null, arg0);
-            ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -688,8 +688,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             System.Boolean c = arg0 == arg1;
-            ((InvokerBase)invoker).Invoke(null, arg0, arg1);
-            ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -699,8 +699,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             System.Boolean c = arg0 != arg1;
-            ((InvokerBase)invoker).Invoke(null, arg0, arg1);
-            ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -714,8 +714,8 @@ namespace Unity.VisualScripting.Generated.Aot
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             UnityEngine.Object arg0 = default;
             System.Boolean c = (System.Boolean)arg0;
-            ((InvokerBase)invoker).Invoke(null, arg0);
-            ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -730,8 +730,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             System.Boolean c = arg0 == arg1;
-            ((InvokerBase)invoker).Invoke(null, arg0, arg1);
-            ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
     }
 }
