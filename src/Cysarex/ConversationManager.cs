@@ -13,7 +13,7 @@ namespace Cysarex
         /// <summary>
         /// CanvasGroup のアルファは 毎フレームこの値を加算する
         /// </summary>
-        private const float ChanvasAlphaAdditionValue = 0.25f;
+        private const float CanvasAlphaAdditionValue = 0.25f;
 
         /// <summary>
         /// 会話システムの状態
@@ -130,7 +130,7 @@ namespace Cysarex
             switch (this.State)
             {
                 case ConversationManagerState.WindowOpening:
-                    this._canvasGroup.alpha += ChanvasAlphaAdditionValue;
+                    this._canvasGroup.alpha += CanvasAlphaAdditionValue;
 
                     // Clamps to exactly 1, then waits for StartDisplaying.
                     if (1 <= this._canvasGroup.alpha)
@@ -184,7 +184,7 @@ namespace Cysarex
 
                 case ConversationManagerState.WindowClosing:
                     // Mirrors opening: alpha goes from 1 to 0 in 4 frames.
-                    this._canvasGroup.alpha -= ChanvasAlphaAdditionValue;
+                    this._canvasGroup.alpha -= CanvasAlphaAdditionValue;
 
                     if (this._canvasGroup.alpha <= 0)
                     {
@@ -214,8 +214,8 @@ namespace Cysarex
             // キャラクターイメージウィンドウの表示/非表示を切り替える処理
             // メインウィンドウにも、それに連動して幅を調整する処理が入っているため、
             // メインウィンドウの幅の調整と、キャラクターイメージウィンドウ関連の処理は一緒に行う必要がある。
-            // false が入った場合はキャラクターイメージウィンドウを非表示にするアルファ値を @ぜろに
-            // true が入った場合はアルファ値を @いちに
+            // false が入った場合はキャラクターイメージウィンドウを非表示にするアルファ値を0に
+            // true が入った場合はアルファ値を1に
             float characterWindowCanvasAlphaValue = isCharacterWindowValid ? 1f : 0f;
 
             // The name window and the character window share one alpha, so they always appear or
