@@ -129,13 +129,13 @@ namespace Cysarex
         /// 状態を選択可能にする
         /// </summary>
         /// <param name="number">項目番号</param>
-        /// <param name="sumNumber">サブ項目番号</param>
+        /// <param name="subNumber">サブ項目番号</param>
         /// <param name="itemText">項目のテキスト</param>
         /// <param name="subTextA">サブ項目Aのテキスト</param>
         /// <param name="subTextB">サブ項目Bのテキスト</param>
         /// <param name="spriteA">項目画像A</param>
         /// <param name="spriteB">項目画像B</param>
-        public void SetStateSelectable(int number, int sumNumber, string itemText, string subTextA = null, string subTextB = null, Sprite spriteA = null, Sprite spriteB = null)
+        public void SetStateSelectable(int number, int subNumber, string itemText, string subTextA = null, string subTextB = null, Sprite spriteA = null, Sprite spriteB = null)
         {
             State = SelectionItemState.Selectable;
 
@@ -152,7 +152,7 @@ namespace Cysarex
             }
 
             _number = number;
-            _subNumber = sumNumber;
+            _subNumber = subNumber;
 
             _itemText.enabled = true;
             _itemText.color = TextNormalColor;

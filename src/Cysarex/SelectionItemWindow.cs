@@ -165,9 +165,9 @@ namespace Cysarex
             // and movement.
             if(TsInputManager.GetTrigger(TsInputManager.ButtonInputType.Action1))
             {
-                // Only items whose State is 0 accept the decision; pressing decide on any other
-                // item does nothing.
-                if(this.GetCurrentSelectingItem().State == 0)
+                // Only selectable items accept the decision; pressing decide on any other item
+                // does nothing.
+                if(this.GetCurrentSelectingItem().State == SelectionItem.SelectionItemState.Selectable)
                 {
                     this.IsEffectiveDecisionInputed = true;
                     this.DecisionNumber = this.GetCurrentSelectingItem().GetNumber();
