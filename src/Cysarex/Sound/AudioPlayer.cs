@@ -42,11 +42,11 @@ namespace Cysarex.Sound
             // music is not restarted.
             if (!SameMusicPlay)
             {
-                var x = AudioController.GetCurrentMusic();
+                var currentMusic = AudioController.GetCurrentMusic();
 
-                if (x != null)
+                if (currentMusic != null)
                 {
-                    if (x.audioID != null && x.audioID.Equals(audioID))
+                    if (currentMusic.audioID != null && currentMusic.audioID.Equals(audioID))
                     {
                         Debug.Log("同じBGMが再生中なので何もせず終了");
                         return;
@@ -64,13 +64,13 @@ namespace Cysarex.Sound
         /// <param name="audioID"></param>
         public static void PlaySFX(string audioID)
         {
-            AudioObject x = AudioController.Play(audioID);
+            AudioObject audioObject = AudioController.Play(audioID);
 
             // {音源、設定ファイル}が存在している場合は与えられたパラメータを元に再生を行う
-            if (x != null)
+            if (audioObject != null)
             {
                 // シーン遷移しても効果音用のオブジェクトが破棄されないようにする
-                DontDestroyOnLoad(x);
+                DontDestroyOnLoad(audioObject);
             }
         }
 
