@@ -18,19 +18,18 @@ namespace Cysarex
         /// </summary>
         private ExpressionPreset currentPreset;
         
-        private bool PreviousisBusy = false;
+        private bool previousIsBusy = false;
         private ExpressionPreset previousPreset;
         private float previousEndWeight;
 
         private void Start()
         {
-            float tempEndWeight = 1f;
             // _vrm10Instanceを取得しておかないと
             this._vrm10Instance = this.GetComponent<Vrm10Instance>();
             // 初期化時に初期状態を登録しておかないと最初の表情を変えられない
             this.currentPreset = ExpressionPreset.neutral;
             this.previousPreset = this.currentPreset;
-            this.previousEndWeight = tempEndWeight;
+            this.previousEndWeight = 1f;
             // Fades neutral from 0 to 1 instantly; a zero-duration tween still goes through
             // OnUpdate.
             this.ChangeCurrentFace(ExpressionPreset.neutral, 0f, 1f, 0f);
@@ -46,7 +45,7 @@ namespace Cysarex
         public bool ChangeFace(ExpressionPreset expressionPreset, float startWeight,float endWeight, float duration)
         {
             // Refused while either tween runs; previousPreset is set only when the fade-in completes.
-            if(this.previousPreset != expressionPreset && !this.isBusy && !this.PreviousisBusy)
+            if(this.previousPreset != expressionPreset && !this.isBusy && !this.previousIsBusy)
             {
                 ChangePreviousFace(previousPreset, this.previousEndWeight, 0f, duration);
                 ChangeCurrentFace(expressionPreset, startWeight, endWeight, duration);
@@ -143,8 +142,8 @@ namespace Cysarex
         /// <param name="ease"></param>
         private void ChangePreviousFace(ExpressionPreset preset, float startValue, float endValue, float duration, Ease ease = Ease.InOutQuad)
         {
-            if (PreviousisBusy) return;
-            PreviousisBusy = true;
+            if (previousIsBusy) return;
+            previousIsBusy = true;
 
             // 閾値が0～1であることを保証する
             startValue = Mathf.Clamp01(startValue);
@@ -169,7 +168,7 @@ namespace Cysarex
             })
             .OnComplete(() =>
             {
-                PreviousisBusy = false;
+                previousIsBusy = false;
             });
         }
 
