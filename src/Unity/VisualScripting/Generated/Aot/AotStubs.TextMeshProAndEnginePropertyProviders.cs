@@ -16,12 +16,12 @@ namespace Unity.VisualScripting.Generated.Aot
             // The local must be declared as UnityEngine.Object. A var with a null initializer does
             // not compile. A local typed as object would turn the cast below into a plain unboxing
             // conversion that never reaches Unity's operator.
-            UnityEngine.Object to = null;
+            UnityEngine.Object instance = null;
             // The explicit cast compiles to a call of UnityEngine.Object's implicit bool operator,
             // the same one behind if (obj) checks. On a null reference it returns false instead of
             // throwing, so this line does not fail when the stub runs. The result is discarded. The
             // reference to op_Implicit is what the build keeps.
-            _ = (bool)to;
+            _ = (bool)instance;
             // The type arguments mirror the operator signature: one UnityEngine.Object parameter
             // and a bool result. Constructing the closed generic type lets the ahead-of-time
             // compiler emit code for this exact instantiation, which an AOT build cannot generate
@@ -30,7 +30,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             // Static operators have no instance, so the target argument is null. This call
             // references the overload that takes the target plus one typed argument.
-            invoker.Invoke(null, to);
+            invoker.Invoke(null, instance);
             // This references the overload that takes only a target. It is a different method from
             // the one called above, so each needs its own call to be kept.
             invoker.Invoke(null);
@@ -41,20 +41,20 @@ namespace Unity.VisualScripting.Generated.Aot
             // Both locals start null. The stub only needs these expressions compiled into the
             // build, so the values compared matter only in that Unity's operator accepts nulls
             // without throwing.
-            UnityEngine.Object x = null;
-            UnityEngine.Object to = null;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
             // Both operands are statically typed UnityEngine.Object, so this binds to the
             // op_Equality overload declared on that type, not to reference equality. That binding
             // is the point of the line, because it makes the build keep the operator. With two
             // null operands Unity's overload returns true. The result is discarded.
-            _ = x == to;
+            _ = left == right;
             // Equality and inequality take two UnityEngine.Object operands, so they need the
             // three-argument invoker type. The one-argument instantiation in the truth-test stub
             // does not cover it.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            // The target stays null because the operator is static. x and to fill the two operand
-            // slots in the order the operator declares them.
-            invoker.Invoke(null, x, to);
+            // The target stays null because the operator is static. left and right fill the two
+            // operand slots in the order the operator declares them.
+            invoker.Invoke(null, left, right);
             // As in the truth-test stub, the target-only overload is a distinct method and is
             // referenced on its own.
             invoker.Invoke(null);
@@ -64,16 +64,16 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             // Two locals typed as in the equality stub, so != also sees two UnityEngine.Object
             // operands and binds to Unity's overload rather than reference inequality.
-            UnityEngine.Object x = null;
-            UnityEngine.Object to = null;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
             // op_Inequality is a separate static method from op_Equality, so referencing == does
             // not keep !=. Each operator needs its own expression for the build to keep it. With
             // two nulls the result is false.
-            _ = x != to;
+            _ = left != right;
             // The invoker is rebuilt here with the same type arguments as in the equality stub.
             // Only the closed type and the Invoke overloads it references matter to the build.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, x, to);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         /// <summary>
@@ -83,179 +83,179 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_SubmitEvent_op_Implicit()
         {
-            UnityEngine.Object to = null;
-            // As in the first stub, the cast reaches Unity's implicit operator only because to is
-            // declared as UnityEngine.Object.
-            _ = (bool)to;
+            UnityEngine.Object instance = null;
+            // As in the first stub, the cast reaches Unity's implicit operator only because instance
+            // is declared as UnityEngine.Object.
+            _ = (bool)instance;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, to);
+            invoker.Invoke(null, instance);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_SubmitEvent_op_Equality()
         {
-            UnityEngine.Object x = null;
-            UnityEngine.Object to = null;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
             // Binds to UnityEngine.Object's == because both operands are typed as that class.
             // Typing either one as object would fall back to reference equality.
-            _ = x == to;
+            _ = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, x, to);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_SubmitEvent_op_Inequality()
         {
-            UnityEngine.Object x = null;
-            UnityEngine.Object to = null;
-            _ = x != to;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, x, to);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_TextSelectionEvent_op_Implicit()
         {
-            UnityEngine.Object to = null;
-            _ = (bool)to;
+            UnityEngine.Object instance = null;
+            _ = (bool)instance;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, to);
+            invoker.Invoke(null, instance);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_TextSelectionEvent_op_Equality()
         {
-            UnityEngine.Object x = null;
-            UnityEngine.Object to = null;
-            _ = x == to;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, x, to);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_TextSelectionEvent_op_Inequality()
         {
-            UnityEngine.Object x = null;
-            UnityEngine.Object to = null;
-            _ = x != to;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, x, to);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_TouchScreenKeyboardEvent_op_Implicit()
         {
-            UnityEngine.Object to = null;
-            _ = (bool)to;
+            UnityEngine.Object instance = null;
+            _ = (bool)instance;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, to);
+            invoker.Invoke(null, instance);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_TouchScreenKeyboardEvent_op_Equality()
         {
-            UnityEngine.Object x = null;
-            UnityEngine.Object to = null;
-            _ = x == to;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, x, to);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_TouchScreenKeyboardEvent_op_Inequality()
         {
-            UnityEngine.Object x = null;
-            UnityEngine.Object to = null;
-            _ = x != to;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, x, to);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_SpriteCharacter_op_Implicit()
         {
-            UnityEngine.Object to = null;
-            _ = (bool)to;
+            UnityEngine.Object instance = null;
+            _ = (bool)instance;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, to);
+            invoker.Invoke(null, instance);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_SpriteCharacter_op_Equality()
         {
-            UnityEngine.Object x = null;
-            UnityEngine.Object to = null;
-            _ = x == to;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, x, to);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_SpriteCharacter_op_Inequality()
         {
-            UnityEngine.Object x = null;
-            UnityEngine.Object to = null;
-            _ = x != to;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, x, to);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_SpriteGlyph_op_Implicit()
         {
-            UnityEngine.Object to = null;
-            _ = (bool)to;
+            UnityEngine.Object instance = null;
+            _ = (bool)instance;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, to);
+            invoker.Invoke(null, instance);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_SpriteGlyph_op_Equality()
         {
-            UnityEngine.Object x = null;
-            UnityEngine.Object to = null;
-            _ = x == to;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, x, to);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_SpriteGlyph_op_Inequality()
         {
-            UnityEngine.Object x = null;
-            UnityEngine.Object to = null;
-            _ = x != to;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, x, to);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_Style_op_Implicit()
         {
-            UnityEngine.Object to = null;
-            _ = (bool)to;
+            UnityEngine.Object instance = null;
+            _ = (bool)instance;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, to);
+            invoker.Invoke(null, instance);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_Style_op_Equality()
         {
-            UnityEngine.Object x = null;
-            UnityEngine.Object to = null;
-            _ = x == to;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, x, to);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_Style_op_Inequality()
         {
-            UnityEngine.Object x = null;
-            UnityEngine.Object to = null;
-            _ = x != to;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, x, to);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         /// <summary>
@@ -266,30 +266,30 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_VerticalAlignmentOptions_op_Implicit()
         {
-            UnityEngine.Object to = null;
-            _ = (bool)to;
+            UnityEngine.Object instance = null;
+            _ = (bool)instance;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, to);
+            invoker.Invoke(null, instance);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_VerticalAlignmentOptions_op_Equality()
         {
-            UnityEngine.Object x = null;
-            UnityEngine.Object to = null;
-            _ = x == to;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, x, to);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_VerticalAlignmentOptions_op_Inequality()
         {
-            UnityEngine.Object x = null;
-            UnityEngine.Object to = null;
-            _ = x != to;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, x, to);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         /// <summary>
@@ -299,59 +299,59 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_EventSystems_EventTrigger_TriggerEvent_op_Implicit()
         {
-            UnityEngine.Object to = null;
-            _ = (bool)to;
+            UnityEngine.Object instance = null;
+            _ = (bool)instance;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, to);
+            invoker.Invoke(null, instance);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_EventSystems_EventTrigger_TriggerEvent_op_Equality()
         {
-            UnityEngine.Object x = null;
-            UnityEngine.Object to = null;
-            _ = x == to;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, x, to);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_EventSystems_EventTrigger_TriggerEvent_op_Inequality()
         {
-            UnityEngine.Object x = null;
-            UnityEngine.Object to = null;
-            _ = x != to;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, x, to);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_Events_UnityEvent_op_Implicit()
         {
-            UnityEngine.Object to = null;
-            _ = (bool)to;
+            UnityEngine.Object instance = null;
+            _ = (bool)instance;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, to);
+            invoker.Invoke(null, instance);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_Events_UnityEvent_op_Equality()
         {
-            UnityEngine.Object x = null;
-            UnityEngine.Object to = null;
-            _ = x == to;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, x, to);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_Events_UnityEvent_op_Inequality()
         {
-            UnityEngine.Object x = null;
-            UnityEngine.Object to = null;
-            _ = x != to;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, x, to);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         /// <summary>
@@ -361,30 +361,30 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_Events_UnityEventBase_op_Implicit()
         {
-            UnityEngine.Object to = null;
-            _ = (bool)to;
+            UnityEngine.Object instance = null;
+            _ = (bool)instance;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, to);
+            invoker.Invoke(null, instance);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_Events_UnityEventBase_op_Equality()
         {
-            UnityEngine.Object x = null;
-            UnityEngine.Object to = null;
-            _ = x == to;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, x, to);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_Events_UnityEventBase_op_Inequality()
         {
-            UnityEngine.Object x = null;
-            UnityEngine.Object to = null;
-            _ = x != to;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, x, to);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         /// <summary>
@@ -394,30 +394,30 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_ParticleSystem_MinMaxCurve_op_Implicit()
         {
-            UnityEngine.Object to = null;
-            _ = (bool)to;
+            UnityEngine.Object instance = null;
+            _ = (bool)instance;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, to);
+            invoker.Invoke(null, instance);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_ParticleSystem_MinMaxCurve_op_Equality()
         {
-            UnityEngine.Object x = null;
-            UnityEngine.Object to = null;
-            _ = x == to;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, x, to);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_ParticleSystem_MinMaxCurve_op_Inequality()
         {
-            UnityEngine.Object x = null;
-            UnityEngine.Object to = null;
-            _ = x != to;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, x, to);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         /// <summary>
@@ -427,30 +427,30 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_ParticleSystem_MinMaxGradient_op_Implicit()
         {
-            UnityEngine.Object to = null;
-            _ = (bool)to;
+            UnityEngine.Object instance = null;
+            _ = (bool)instance;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, to);
+            invoker.Invoke(null, instance);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_ParticleSystem_MinMaxGradient_op_Equality()
         {
-            UnityEngine.Object x = null;
-            UnityEngine.Object to = null;
-            _ = x == to;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, x, to);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_ParticleSystem_MinMaxGradient_op_Inequality()
         {
-            UnityEngine.Object x = null;
-            UnityEngine.Object to = null;
-            _ = x != to;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, x, to);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         /// <summary>
@@ -460,107 +460,107 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_TextCore_Glyph_op_Implicit()
         {
-            UnityEngine.Object to = null;
-            _ = (bool)to;
+            UnityEngine.Object instance = null;
+            _ = (bool)instance;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, to);
+            invoker.Invoke(null, instance);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_TextCore_Glyph_op_Equality()
         {
-            UnityEngine.Object x = null;
-            UnityEngine.Object to = null;
-            _ = x == to;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, x, to);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_TextCore_Glyph_op_Inequality()
         {
-            UnityEngine.Object x = null;
-            UnityEngine.Object to = null;
-            _ = x != to;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, x, to);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_TextCore_GlyphMetrics_op_Implicit()
         {
-            UnityEngine.Object to = null;
-            _ = (bool)to;
+            UnityEngine.Object instance = null;
+            _ = (bool)instance;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, to);
+            invoker.Invoke(null, instance);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_TextCore_GlyphMetrics_op_Equality()
         {
-            UnityEngine.Object x = null;
-            UnityEngine.Object to = null;
-            _ = x == to;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, x, to);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_TextCore_GlyphMetrics_op_Inequality()
         {
-            UnityEngine.Object x = null;
-            UnityEngine.Object to = null;
-            _ = x != to;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, x, to);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_TextCore_GlyphRect_op_Implicit()
         {
-            UnityEngine.Object to = null;
-            _ = (bool)to;
+            UnityEngine.Object instance = null;
+            _ = (bool)instance;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, to);
+            invoker.Invoke(null, instance);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_TextCore_GlyphRect_op_Equality()
         {
-            UnityEngine.Object x = null;
-            UnityEngine.Object to = null;
-            _ = x == to;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, x, to);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_TextCore_GlyphRect_op_Inequality()
         {
-            UnityEngine.Object x = null;
-            UnityEngine.Object to = null;
-            _ = x != to;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, x, to);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_TextCore_LowLevel_GlyphPairAdjustmentRecord_op_Implicit()
         {
-            UnityEngine.Object to = null;
-            _ = (bool)to;
+            UnityEngine.Object instance = null;
+            _ = (bool)instance;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, to);
+            invoker.Invoke(null, instance);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_TextCore_LowLevel_GlyphPairAdjustmentRecord_op_Equality()
         {
-            UnityEngine.Object x = null;
-            UnityEngine.Object to = null;
-            _ = x == to;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, x, to);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
     }
